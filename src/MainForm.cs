@@ -363,13 +363,20 @@ namespace CheckInvoiceSystem
                 }
 
             }
+            // The count uses the same condition as the page query, so the pager's page count
+            // matches the rows that paging can reach.
+            DataSet dcount = DBHelper.Query(@"select count(*) from invoice_info_t i where 1=1 " + sqlCondition);
+            this.pagerControl1.DrawControl(int.Parse(dcount.Tables[0].Rows[0][0].ToString()));
             // Two-level TOP paging for Access, which has no OFFSET. The inner query takes the
             // newest PageSize*PageIndex rows by ID, and the outer query takes the oldest PageSize
             // of those. With PageSize 30 and PageIndex 3, the inner query returns the 90 newest
             // rows and the outer query returns rows 61 to 90. The same sqlCondition is applied at
             // both levels, so it must only use alias i. The SWITCH text values must match the
             // strings tested in UpdateDataGridViewRowColors and tbCheckInvoice_Click.
-            DataSet ds = DBHelper.Query(@" select top " + this.pagerControl1.PageSize + @" 
+            // On the last page the outer query takes only the rows left on it, so that it does not
+            // repeat rows of the page before.
+            int pageRows = Math.Max(1, Math.Min(this.pagerControl1.PageSize, this.pagerControl1.RecordCount - this.pagerControl1.PageSize * (this.pagerControl1.PageIndex - 1)));
+            DataSet ds = DBHelper.Query(@" select top " + pageRows + @" 
  i.ID,i.inv_number,u.user_full_name,i.created_date,i.inv_code,i.inv_money,i.inv_remark,i.account_user,i.account_date,
 
                         
@@ -382,10 +389,6 @@ from
 * from invoice_info_t i where 1 = 1 " + sqlCondition + @"  order by i.ID desc
 ) i left join user_info_t u on i.user_id = u.user_id  where 1=1 " + sqlCondition + @" order by i.ID asc ");
 
-            // The count uses the same condition as the page query, so the pager's page count
-            // matches the rows that paging can reach.
-            DataSet dcount = DBHelper.Query(@"select count(*) from invoice_info_t i where 1=1 " + sqlCondition);
-            this.pagerControl1.DrawControl(int.Parse(dcount.Tables[0].Rows[0][0].ToString()));
             dgvMain.DataSource = ds.Tables[0];
 
             DataGridViewColumn dgc = this.dgvMain.Columns["ID"];
@@ -569,6 +572,30 @@ from
                    e.RowBounds.Location.Y + 4);
         }
         #endregion
+        /// <summary>
+        /// 导出数据到excel：表头为列表显示的列名，之后每行一条发票
+        /// </summary>
+        public void OutDataToExcel(DataTable dt, string fileName)
+        {
+            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
+            excel.DisplayAlerts = false;
+            Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add(true);
+            Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets[1];
+            int col = 0;
+            foreach (DataGridViewColumn column in dgvMain.Columns)
+            {
+                if (!column.Visible || !dt.Columns.Contains(column.DataPropertyName))
+                    continue;
+                col++;
+                sheet.Cells[1, col] = column.HeaderText;
+                for (int i = 0; i < dt.Rows.Count; i++)
+                    sheet.Cells[i + 2, col] = dt.Rows[i][column.DataPropertyName];
+            }
+            workbook.SaveAs(fileName);
+            workbook.Close();
+            excel.Quit();
+            KillProcess(excel);
+        }
         /// <summary>
         /// 关闭excel进程
         /// </summary>
