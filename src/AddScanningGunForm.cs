@@ -12,6 +12,9 @@ namespace CheckInvoiceSystem
         public AddScanningGunForm()
         {
             InitializeComponent();
+            // Under Mono the finalizer of a dialog that was shown and never disposed lays out its
+            // owner off the UI thread, which can end the program: the dialog is not finalized.
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>

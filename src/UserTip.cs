@@ -11,6 +11,9 @@ namespace CheckInvoiceSystem
         public UserTip()
         {
             InitializeComponent();
+            // Under Mono the finalizer of a dialog that was shown and never disposed lays out its
+            // owner off the UI thread, which can end the program: the dialog is not finalized.
+            GC.SuppressFinalize(this);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
