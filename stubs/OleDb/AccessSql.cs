@@ -10,7 +10,7 @@ namespace System.Data.OleDb
     {
         /// <summary>
         /// Access to SQLite: "select top n" in a query or a subquery becomes a LIMIT n at the end
-        /// of that query, SWITCH(c1, v1, c2, v2, ...) becomes CASE WHEN, and each @name or ?
+        /// of that query, SWITCH(c1, v1, c2, v2, ...) becomes CASE WHEN, and each @name
         /// placeholder becomes @p0, @p1, ... in the order it stands.
         /// </summary>
         public static string ToSqlite(string sql, out int parameterCount)
@@ -26,11 +26,10 @@ namespace System.Data.OleDb
                     sb.Append(sql, i, end - i);
                     i = end - 1;
                 }
-                else if (c == '?' || (c == '@' && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_')))
+                else if (c == '@' && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
                 {
-                    if (c == '@')
-                        while (i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
-                            i++;
+                    while (i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
+                        i++;
                     sb.Append("@p").Append(count++);
                 }
                 else
