@@ -947,15 +947,15 @@ from
         /// </summary>
         private void CheckForUpdate()
         {
-            // The remote version text is compared with the assembly version as strings. A prompt
-            // appears only when the remote version sorts after the local one, and choosing Yes
+            // The remote version text is compared with the assembly version part by part. A prompt
+            // appears only when the remote version is newer than the local one, and choosing Yes
             // only opens the download page.
-            string path = Application.StartupPath + "ver.txt";
+            string path = Path.Combine(Application.StartupPath, "ver.txt");
             if (PublicFunction.HttpDownloadFile(Consts.server_url_update + "km/bxclient/ver/ver.ini", path))
             {
-                string ver = File.ReadAllText(path);
+                string ver = File.ReadAllText(path).Trim();
                 string localver = System.Reflection.Assembly.GetAssembly(typeof(AboutForm)).GetName().Version.ToString();
-                if (ver.CompareTo(localver) > 0)
+                if (new Version(ver).CompareTo(new Version(localver)) > 0)
                 {
                     if (MessageBox.Show("发现新版本,是否立即升级?", "提示", MessageBoxButtons.YesNo) == DialogResult.No)
                         return;

@@ -104,7 +104,8 @@ namespace CheckInvoiceSystem.Tests
                 HttpListener server = new HttpListener();
                 server.Prefixes.Add(prefix);
                 server.Start();
-                string served = Version;
+                // The same version with a line end is not newer.
+                string served = Version + "\r\n";
                 string report = null;
                 int versionChecks = 0;
                 new Thread(() =>
@@ -125,6 +126,7 @@ namespace CheckInvoiceSystem.Tests
                 try
                 {
                     Consts.server_url_update = prefix;
+                    File.Delete(Path.Combine(Application.StartupPath, "ver.txt"));
                     MainForm form = MainFormTests.Open();
                     // The start's own check writes the same file: it is let finish first.
                     for (int i = 0; i < 100 && versionChecks == 0; i++)
@@ -136,6 +138,7 @@ namespace CheckInvoiceSystem.Tests
                     Assert.Contains("osver=" + Uri.EscapeDataString(Common.GetSystemName()), report);
                     MethodInfo check = typeof(MainForm).GetMethod("CheckForUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
                     Assert.Empty(Modal.Run(() => check.Invoke(form, null)).Seen);
+                    Assert.True(File.Exists(Path.Combine(Application.StartupPath, "ver.txt")));
                     served = "9.9.9.9";
                     Assert.Equal(new[] { "发现新版本,是否立即升级?" }, Modal.Run(() => check.Invoke(form, null), f => DialogResult.No).Seen);
                     form.Dispose();
