@@ -97,17 +97,14 @@ namespace CheckInvoiceSystem
                     string inv_costmoney = "0"; ;
                     string inv_checkno = "";
                     // Mirrors the choice made when filling the form: the same "kjje" value is
-                    // saved as the check code or as the amount depending on the page label. If
-                    // neither label is present, the amount stays "0" and the check code stays
-                    // empty.
+                    // saved as the check code when the page label mentions it, else as the amount.
                     if (context.IndexOf("校验") != -1)
                         inv_checkno = jym;
                     else
-                        if (context.IndexOf("金额") != -1)
                         inv_costmoney = jym;
 
-                    // The lookup is by user, number and code, but the update matches only number
-                    // and code, so it changes the rows of every user with that invoice.
+                    // The update matches the same user, number and code as the lookup, so other
+                    // users' rows for that invoice keep their status.
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         try
@@ -116,8 +113,8 @@ namespace CheckInvoiceSystem
                             // so a quote cannot end the literal.
                             string uptSql = " update invoice_info_t set if_valid=" + flag
                             + " where  inv_number = '" + EscapeSql(fphm)
-                            + "' and inv_code = '" + EscapeSql(fpdm) + "'";
-                            int count = DBHelper.ExecuteSql(uptSql);
+                            + "' and inv_code = '" + EscapeSql(fpdm) + "' and user_id = @user_id";
+                            int count = DBHelper.ExecuteSql(uptSql, new OleDbParameter() { DbType = DbType.String, ParameterName = "@user_id", Value = userId });
 
                             (Program.MainForm as MainForm).PageLoadData();
 
@@ -153,9 +150,9 @@ namespace CheckInvoiceSystem
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("保存失败!错误：" + ex.Message, "提示");
             }
         }
         private static string EscapeSql(string value)

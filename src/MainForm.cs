@@ -135,6 +135,7 @@ namespace CheckInvoiceSystem
                 itemCodes[5] = @"haskprjbw";
                 itemCodes[6] = @"osver";
                 itemValues[0] = macaddr;
+                itemValues[1] = taxno;
                 // This sends the record count last drawn by the pager, which is the size of the
                 // current filtered result.
                 itemValues[2] = this.pagerControl1.RecordCount.ToString();
@@ -570,6 +571,7 @@ from
                    solidBrush,
                    e.RowBounds.Location.X + 20,
                    e.RowBounds.Location.Y + 4);
+            solidBrush.Dispose();
         }
         #endregion
         /// <summary>
