@@ -410,18 +410,17 @@ from
             String sqlCondition = " and i.inv_costmoney = 0";
 
             try{
-                DataSet ds0 = DBHelper.Query(@"select count(*) from invoice_info_t i where 1=1 " + sqlCondition);
+                DBHelper.Query(@"select count(*) from invoice_info_t i where 1=1 " + sqlCondition);
             }
-            catch (Exception ex0)
+            catch (Exception)
             {
                 Debug.WriteLine("正在升级数据库");
                 try
                 {
-                    sqlCondition = "alter table invoice_info_t add column inv_costmoney Currency";
-                    DBHelper.ExecuteSql(sqlCondition);
+                    DBHelper.ExecuteSql("alter table invoice_info_t add column inv_costmoney Currency");
                     Debug.WriteLine("数据库升级完毕");
                 }
-                catch (Exception ex1)
+                catch (Exception)
                 {                    
                 }               
             }
