@@ -42,9 +42,7 @@ namespace CheckInvoiceSystem
         {
             try
             {
-                MessageBoxButtons buttons = MessageBoxButtons.YesNoCancel;
-                DialogResult dr = new DialogResult();
-                dr = MessageBox.Show("发票信息是否已验证通过?", "提示", buttons);
+                DialogResult dr = MessageBox.Show("发票信息是否已验证通过?", "提示", MessageBoxButtons.YesNoCancel);
                 int flag = 0;
                 // Yes stores if_valid 1, No stores 2, and Cancel returns without saving.
                 if (dr == DialogResult.Yes)
@@ -83,18 +81,17 @@ namespace CheckInvoiceSystem
                 }
                 else
                 {
-                    OleDbParameter[] param = new OleDbParameter[3];
-                    OleDbParameter p1 = new OleDbParameter() { DbType = DbType.String, ParameterName = "@user_id", Value = userId };
-                    param[0] = p1;
-                    OleDbParameter p2 = new OleDbParameter() { DbType = DbType.String, ParameterName = "@inv_number", Value = fphm };
-                    param[1] = p2;
-                    OleDbParameter p3 = new OleDbParameter() { DbType = DbType.String, ParameterName = "@inv_code", Value = fpdm };
-                    param[2] = p3;
+                    OleDbParameter[] param =
+                    {
+                        new OleDbParameter() { DbType = DbType.String, ParameterName = "@user_id", Value = userId },
+                        new OleDbParameter() { DbType = DbType.String, ParameterName = "@inv_number", Value = fphm },
+                        new OleDbParameter() { DbType = DbType.String, ParameterName = "@inv_code", Value = fpdm }
+                    };
                     string strSql = "select * from invoice_info_t where user_id = @user_id and inv_number = @inv_number and inv_code = @inv_code ";
 
                     DataSet ds = DBHelper.Query(strSql, param);
 
-                    string inv_costmoney = "0"; ;
+                    string inv_costmoney = "0";
                     string inv_checkno = "";
                     // Mirrors the choice made when filling the form: the same "kjje" value is
                     // saved as the check code when the page label mentions it, else as the amount.
@@ -114,7 +111,7 @@ namespace CheckInvoiceSystem
                             string uptSql = " update invoice_info_t set if_valid=" + flag
                             + " where  inv_number = '" + EscapeSql(fphm)
                             + "' and inv_code = '" + EscapeSql(fpdm) + "' and user_id = @user_id";
-                            int count = DBHelper.ExecuteSql(uptSql, new OleDbParameter() { DbType = DbType.String, ParameterName = "@user_id", Value = userId });
+                            DBHelper.ExecuteSql(uptSql, new OleDbParameter() { DbType = DbType.String, ParameterName = "@user_id", Value = userId });
 
                             (Program.MainForm as MainForm).PageLoadData();
 
@@ -132,12 +129,12 @@ namespace CheckInvoiceSystem
                         // 发票信息插入
                         try
                         {
-                            string sql4 = " insert into invoice_info_t (inv_number,user_id,created_date,inv_code,"
+                            string insertSql = " insert into invoice_info_t (inv_number,user_id,created_date,inv_code,"
                             + "inv_costmoney,inv_remark,account_user,account_date,if_valid,jym"
                             + ") values ('" + EscapeSql(fphm) + "','" + EscapeSql(userId) + "','" + cretDate + "','" + EscapeSql(fpdm) + "','"
                             + EscapeSql(inv_costmoney) + "','导入','','" + EscapeSql(kprq) + "'," + flag + ",'"
                             + EscapeSql(inv_checkno) + "'" + ") ";
-                            int count = DBHelper.ExecuteSql(sql4);
+                            DBHelper.ExecuteSql(insertSql);
                             (Program.MainForm as MainForm).PageLoadData();
 
                             this.Close();
@@ -246,19 +243,17 @@ namespace CheckInvoiceSystem
         }
         private void PrintString(string str)
         {
-            byte tmpByte;
             // Only characters whose byte matches a key code type correctly, such as digits and
             // tab.
             byte[] printByte = Encoding.Default.GetBytes(str);
 
             for (int i = 0; i < printByte.Length; i++)
             {
-                tmpByte = printByte[i];
                 // Sends each byte of the default-encoded string as a virtual-key code; flag 0
                 // presses the key and flag 2 releases it.
-                keybd_event(tmpByte, 0, 0, 0);
+                keybd_event(printByte[i], 0, 0, 0);
                 System.Threading.Thread.Sleep(20);
-                keybd_event(tmpByte, 0, 2, 0);
+                keybd_event(printByte[i], 0, 2, 0);
                 System.Threading.Thread.Sleep(20);
             }
         }

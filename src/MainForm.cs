@@ -639,7 +639,6 @@ from
                 return;
             }
             string id = dgvMain.SelectedRows[0].Cells[0].Value.ToString();
-            string yzzt = dgvMain.SelectedRows[0].Cells[6].Value.ToString();
             AddOrUpdateForm frm = new AddOrUpdateForm();
             frm.userId = this.userId;
             frm.updateFlag = 1;
@@ -733,7 +732,7 @@ from
                 }; 
                 if (openfile.ShowDialog() == DialogResult.OK)
                 {
-                    DBBackUp.RecoverAccess(openfile.FileName.ToString(), ConfigurationManager.AppSettings["DBBackupUrl"]);
+                    DBBackUp.RecoverAccess(openfile.FileName, ConfigurationManager.AppSettings["DBBackupUrl"]);
                     // The application restarts so every later query opens the restored database
                     // file.
                     Application.Restart();
