@@ -543,7 +543,7 @@ from
             PageLoadData();
         }
 
-        private void btnCkear_Click(object sender, EventArgs e)
+        private void btnClear_Click(object sender, EventArgs e)
         {
             this.ResetDate();
             this.txtFPDM.Text = "";

@@ -92,8 +92,8 @@ namespace CheckInvoiceSystem.Tests
                 Modal.Field<TextBox>(form, "txtFPDM").Text = "2";
                 Modal.Field<ComboBox>(form, "cmbSFYZZ").SelectedItem = "未通过";
                 Modal.Field<DateTimePicker>(form, "dtpBeginDate").Value = DateTime.Today;
-                Assert.True(Modal.Field<Button>(form, "btnCkear").Visible);
-                Modal.Click(form, "btnCkear_Click");
+                Assert.True(Modal.Field<Button>(form, "btnClear").Visible);
+                Modal.Click(form, "btnClear_Click");
                 Assert.Equal("", Modal.Field<TextBox>(form, "txtFPHM").Text);
                 Assert.Equal("", Modal.Field<TextBox>(form, "txtFPDM").Text);
                 Assert.Equal("全部", Modal.Field<ComboBox>(form, "cmbSFYZZ").Text);
