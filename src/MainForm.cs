@@ -617,14 +617,14 @@ from
             { }
         }
 
-        private void tbAdd_Click(object sender, EventArgs e)
+        private void tbAddManual_Click(object sender, EventArgs e)
         {
             AddOrUpdateForm frm = new AddOrUpdateForm();
             frm.userId = this.userId;
             frm.ShowDialog();
         }
 
-        private void tbAdd_Click_1(object sender, EventArgs e)
+        private void tbAdd_Click(object sender, EventArgs e)
         {
             CheckInvoiceForm frm = new CheckInvoiceForm();
             frm.userId = this.userId;

@@ -45,7 +45,7 @@ namespace CheckInvoiceSystem.Tests
             using (TestDb db = new TestDb())
             {
                 MainForm form = MainFormTests.Open();
-                Modal modal = Modal.Run(() => Modal.Click(form, "tbAdd_Click"), dialog =>
+                Modal modal = Modal.Run(() => Modal.Click(form, "tbAddManual_Click"), dialog =>
                 {
                     if (!(dialog is AddOrUpdateForm))
                         return DialogResult.OK;
