@@ -156,7 +156,7 @@ namespace CheckInvoiceSystem
         {
             return value == null ? "" : value.Replace("'", "''");
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
