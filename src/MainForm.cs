@@ -108,9 +108,9 @@ namespace CheckInvoiceSystem
                 string macaddr = CheckInvoiceSystem.DBCommon.Common.GetMacAddress();
                 string osver = CheckInvoiceSystem.DBCommon.Common.GetSystemName();
 
-                string hasJsKp = Common.CheckSoftWartInstallState("极速开票") ? "1" : "0";//极速开票
+                string hasJsKp = Common.CheckSoftwareInstallState("极速开票") ? "1" : "0";//极速开票
                 string hasKpByJx = "1";
-                string hasKpByBw = Common.CheckSoftWartInstallState("税控开票软件") ? "1" : "0";
+                string hasKpByBw = Common.CheckSoftwareInstallState("税控开票软件") ? "1" : "0";
 
                 string sPath = Common.TryGetSoftwarePath("fwkp");
                 Microsoft.Win32.RegistryKey registryKey1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(

@@ -32,7 +32,7 @@ namespace CheckInvoiceSystem.DBCommon
         /// <summary>
         /// 已安装程序（注册表 Uninstall 项）的显示名称中是否含有 name
         /// </summary>
-        public static bool CheckSoftWartInstallState(string name)
+        public static bool CheckSoftwareInstallState(string name)
         {
             string[] keys = { @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall", @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall" };
             foreach (string key in keys)
