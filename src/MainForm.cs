@@ -22,7 +22,7 @@ namespace CheckInvoiceSystem
         public string userFullName = "管理员";
         public string userId = "Admin";
         public DataTable dt = new DataTable();
-        public DataTable dtSouces = new DataTable();
+        public DataTable dtSources = new DataTable();
         private bool HasLoad = false;
         public MainForm()
         {
