@@ -430,7 +430,7 @@ from
       /// Same filters as PageLoadData, but returns every matching row without paging, newest first.
       /// This is the source for the Excel export.
       /// </summary>
-      public DataTable PageLoadData1()
+      public DataTable LoadAllData()
         {
             string sqlCondition = "";
             if (this.txtFPHM.Text != string.Empty)//发票号码
@@ -769,7 +769,7 @@ from
                 if (sf.ShowDialog() == DialogResult.OK)
                 {
                     // The export uses all filtered rows, not just the visible page.
-                    OutDataToExcel(this.PageLoadData1(), sf.FileName);
+                    OutDataToExcel(this.LoadAllData(), sf.FileName);
                     MessageBox.Show("导出成功！", "提示");
                 }
             }

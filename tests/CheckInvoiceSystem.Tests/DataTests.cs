@@ -36,7 +36,7 @@ namespace CheckInvoiceSystem.Tests
                 Modal.Field<ComboBox>(form, "cmbSFYZZ").SelectedItem = "已验证";
                 Modal.Click(form, "btnSearch_Click");
                 string file = Path.Combine(db.Folder, "out.xls");
-                form.OutDataToExcel(form.PageLoadData1(), file);
+                form.OutDataToExcel(form.LoadAllData(), file);
                 using (FileStream stream = File.OpenRead(file))
                 {
                     ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
